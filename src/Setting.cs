@@ -30,8 +30,8 @@ namespace GardaRo
         private PictureBox pictureBox5;
         public CheckBox rb;
         private Label label15;
-        private Button button1;
-        private Button button2;
+        private Button btnMinimize;
+        private Button btnClose;
         private PictureBox pictureBox6;
         private Label label16;
         private Label label14;
@@ -81,8 +81,8 @@ namespace GardaRo
             this.label15 = new Label();
             this.rf = new CheckBox();
             this.pictureBox7 = new PictureBox();
-            this.button1 = new Button();
-            this.button2 = new Button();
+            this.btnMinimize = new Button();
+            this.btnClose = new Button();
             this.pictureBox5 = new PictureBox();
             this.pictureBox4 = new PictureBox();
             this.pictureBox3 = new PictureBox();
@@ -389,25 +389,25 @@ namespace GardaRo
             this.pictureBox7.TabIndex = 53;
             this.pictureBox7.TabStop = false;
             // 
-            // button1
+            // btnMinimize
             // 
-            this.button1.Image = GardaRo.Properties.Resources.min;
-            this.button1.Location = new Point(721, 3);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(26, 23);
-            this.button1.TabIndex = 51;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.button1_Click);
+            this.btnMinimize.Image = GardaRo.Properties.Resources.min;
+            this.btnMinimize.Location = new Point(721, 3);
+            this.btnMinimize.Name = "btnMinimize";
+            this.btnMinimize.Size = new Size(26, 23);
+            this.btnMinimize.TabIndex = 51;
+            this.btnMinimize.UseVisualStyleBackColor = true;
+            this.btnMinimize.Click += new EventHandler(this.btnMinimize_Click);
             // 
-            // button2
+            // btnClose
             // 
-            this.button2.Image = GardaRo.Properties.Resources.close1;
-            this.button2.Location = new Point(750, 4);
-            this.button2.Name = "button2";
-            this.button2.Size = new Size(26, 23);
-            this.button2.TabIndex = 50;
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new EventHandler(this.button2_Click);
+            this.btnClose.Image = GardaRo.Properties.Resources.close1;
+            this.btnClose.Location = new Point(750, 4);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new Size(26, 23);
+            this.btnClose.TabIndex = 50;
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new EventHandler(this.btnClose_Click);
             // 
             // pictureBox5
             // 
@@ -474,8 +474,8 @@ namespace GardaRo
             this.Controls.Add(this.rf);
             this.Controls.Add(this.pictureBox7);
             this.Controls.Add(this.label15);
-            this.Controls.Add(this.button1);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnMinimize);
+            this.Controls.Add(this.btnClose);
             this.Controls.Add(this.rb);
             this.Controls.Add(this.pictureBox5);
             this.Controls.Add(this.pictureBox4);
@@ -625,7 +625,7 @@ namespace GardaRo
             objUpdate.Show();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             // Answering No leaves everything as it was. Yes ends every form, hidden ones included.
             DialogResult result = MessageBox.Show("Are you sure want to close this application?", "Leading PC Fix says: ", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -635,9 +635,9 @@ namespace GardaRo
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnMinimize_Click(object sender, EventArgs e)
         {
-            // ControlBox is false, so this button and button2 are the only minimise and close
+            // ControlBox is false, so this button and btnClose are the only minimise and close
             // controls.
             this.WindowState = FormWindowState.Minimized;
         }

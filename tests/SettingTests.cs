@@ -105,7 +105,7 @@ public class SettingTests : IDisposable
     public void MinimiseButtonMinimises()
     {
         Setting setting = ShowSetting();
-        Click(setting, "button1");
+        Click(setting, "btnMinimize");
         for (int i = 0; i < 20 && setting.WindowState != FormWindowState.Minimized; i++)
         {
             System.Threading.Thread.Sleep(100);
@@ -120,7 +120,7 @@ public class SettingTests : IDisposable
         Setting setting = ShowSetting();
         string asked = null;
         Answer(box => { asked = MessageText(box); box.DialogResult = DialogResult.No; });
-        Click(setting, "button2");
+        Click(setting, "btnClose");
         Assert.Contains("Are you sure", asked);
         Assert.True(setting.Visible);
         Assert.Contains(setting, Application.OpenForms.Cast<Form>());
