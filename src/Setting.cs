@@ -33,8 +33,8 @@ namespace GardaRo
         private Button btnMinimize;
         private Button btnClose;
         private PictureBox pictureBox6;
-        private Label label16;
-        private Label label14;
+        private Label lblRemainingDays;
+        private Label lblRemainingDaysCaption;
         private PictureBox pictureBox4;
         private PictureBox pictureBox7;
         public CheckBox rf;
@@ -65,8 +65,8 @@ namespace GardaRo
             this.SetupName = new Label();
             this.pictureBox_logo = new PictureBox();
             this.panel4 = new Panel();
-            this.label16 = new Label();
-            this.label14 = new Label();
+            this.lblRemainingDays = new Label();
+            this.lblRemainingDaysCaption = new Label();
             this.label2 = new Label();
             this.btnScan = new Button();
             this.btnSetting = new Button();
@@ -169,35 +169,35 @@ namespace GardaRo
             // panel4
             // 
             this.panel4.BackColor = Color.FromArgb(64, 64, 64);
-            this.panel4.Controls.Add(this.label16);
-            this.panel4.Controls.Add(this.label14);
+            this.panel4.Controls.Add(this.lblRemainingDays);
+            this.panel4.Controls.Add(this.lblRemainingDaysCaption);
             this.panel4.Controls.Add(this.label2);
             this.panel4.Location = new Point(1, 469);
             this.panel4.Name = "panel4";
             this.panel4.Size = new Size(774, 43);
             this.panel4.TabIndex = 25;
             // 
-            // label16
+            // lblRemainingDays
             // 
-            this.label16.AutoSize = true;
-            this.label16.Font = new Font("MS Reference Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.label16.ForeColor = SystemColors.ButtonFace;
-            this.label16.Location = new Point(729, 14);
-            this.label16.Name = "label16";
-            this.label16.Size = new Size(17, 16);
-            this.label16.TabIndex = 9;
-            this.label16.Text = "0";
+            this.lblRemainingDays.AutoSize = true;
+            this.lblRemainingDays.Font = new Font("MS Reference Sans Serif", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.lblRemainingDays.ForeColor = SystemColors.ButtonFace;
+            this.lblRemainingDays.Location = new Point(729, 14);
+            this.lblRemainingDays.Name = "lblRemainingDays";
+            this.lblRemainingDays.Size = new Size(17, 16);
+            this.lblRemainingDays.TabIndex = 9;
+            this.lblRemainingDays.Text = "0";
             // 
-            // label14
+            // lblRemainingDaysCaption
             // 
-            this.label14.AutoSize = true;
-            this.label14.Font = new Font("MS Reference Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label14.ForeColor = SystemColors.ButtonFace;
-            this.label14.Location = new Point(611, 14);
-            this.label14.Name = "label14";
-            this.label14.Size = new Size(121, 16);
-            this.label14.TabIndex = 8;
-            this.label14.Text = "Remaining Days: ";
+            this.lblRemainingDaysCaption.AutoSize = true;
+            this.lblRemainingDaysCaption.Font = new Font("MS Reference Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.lblRemainingDaysCaption.ForeColor = SystemColors.ButtonFace;
+            this.lblRemainingDaysCaption.Location = new Point(611, 14);
+            this.lblRemainingDaysCaption.Name = "lblRemainingDaysCaption";
+            this.lblRemainingDaysCaption.Size = new Size(121, 16);
+            this.lblRemainingDaysCaption.TabIndex = 8;
+            this.lblRemainingDaysCaption.Text = "Remaining Days: ";
             // 
             // label2
             // 
@@ -532,23 +532,23 @@ namespace GardaRo
                 rb.Checked = Program._recyclebin;
                 rf.Checked = Program._registryfile;
 
-                // The count goes to label16. Above 30 it keeps the default colour, so 45 shows
-                // "45". Exactly -1 hides both the count and its caption. Anything else, including
-                // 0 and other negatives, shows in red, so 12 shows "12" in red.
+                // The count goes to lblRemainingDays. Above 30 it keeps the default colour, so 45
+                // shows "45". Exactly -1 hides both the count and its caption. Anything else,
+                // including 0 and other negatives, shows in red, so 12 shows "12" in red.
                 int remainingDays = Program.GetRemainingDate_New();
                 if (remainingDays > 30)
                 {
-                    label16.Text = Convert.ToString(remainingDays);
+                    lblRemainingDays.Text = Convert.ToString(remainingDays);
                 }
                 else if (remainingDays == -1)
                 {
-                    label16.Visible = false;
-                    label14.Visible = false;
+                    lblRemainingDays.Visible = false;
+                    lblRemainingDaysCaption.Visible = false;
                 }
                 else
                 {
-                    label16.Text = Convert.ToString(remainingDays);
-                    label16.ForeColor = Color.Red;
+                    lblRemainingDays.Text = Convert.ToString(remainingDays);
+                    lblRemainingDays.ForeColor = Color.Red;
                 }
 
                 // Only the button for the screen in view is green.

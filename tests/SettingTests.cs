@@ -145,8 +145,8 @@ public class SettingTests : IDisposable
     public void FooterIsHiddenWhenNoLicenceServerAnswers()
     {
         Setting setting = ShowSetting();
-        Assert.False(Find<Label>(setting, "label14").Visible);
-        Assert.False(Find<Label>(setting, "label16").Visible);
+        Assert.False(Find<Label>(setting, "lblRemainingDaysCaption").Visible);
+        Assert.False(Find<Label>(setting, "lblRemainingDays").Visible);
     }
 
     [Fact]
