@@ -570,9 +570,9 @@ namespace GardaRo
                 // This form is hidden, not closed. Closing the next screen closes this one through
                 // FormClosed, so the whole chain of hidden screens ends together.
                 this.Hide();
-                Form1 objForm1 = new Form1();
-                objForm1.FormClosed += (s, args) => this.Close();
-                objForm1.Show();
+                OverView objOverView = new OverView();
+                objOverView.FormClosed += (s, args) => this.Close();
+                objOverView.Show();
             }
             catch
             {

@@ -129,7 +129,7 @@ public class SettingTests : IDisposable
     [Fact]
     public void EachScreenHidesSettingAndClosingItClosesSetting()
     {
-        foreach (var pair in new[] { Tuple.Create("btnOverView", typeof(Form1)), Tuple.Create("btnScan", typeof(Scan)), Tuple.Create("btnUpdate", typeof(Update)) })
+        foreach (var pair in new[] { Tuple.Create("btnOverView", typeof(OverView)), Tuple.Create("btnScan", typeof(Scan)), Tuple.Create("btnUpdate", typeof(Update)) })
         {
             Setting setting = ShowSetting();
             Click(setting, pair.Item1);

@@ -6,12 +6,12 @@ namespace GardaRo
     /// <summary>
     /// The OverView screen that Setting opens. What it holds is not part of this project.
     /// </summary>
-    public class Form1 : Form
+    public class OverView : Form
     {
-        public Form1()
+        public OverView()
         {
             this.ClientSize = new Size(776, 512);
-            this.Name = "Form1";
+            this.Name = "OverView";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "OverView";
         }
